@@ -28,9 +28,9 @@ namespace SimplestLauncher
             if (!File.Exists(fileToStart))
                 fileToStart = Path.Combine(currentPath, DefaultExeFile);                       
 
-            var process = new ProcessStartInfo();
-            process.FileName = fileToStart;
-            Process.Start(process);
+            var startInfo = new ProcessStartInfo();
+            startInfo.FileName = fileToStart;
+            Process.Start(startInfo);
                         
             // The wait keeps the starter alive after launching; the started program is not
             // awaited.
